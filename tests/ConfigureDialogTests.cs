@@ -23,7 +23,7 @@ namespace QuickZDLSharp
         [SetUp]
         public void Open()
         {
-            IWADs = new List<String> { "doom.wad", "doom2.wad" };
+            IWADs = new List<String> { "first.wad", "second.wad" };
             Engines = new List<String> { "engine.exe" };
             dlg = new frmConfigure(IWADs, Engines);
         }
@@ -75,7 +75,7 @@ namespace QuickZDLSharp
         {
             dlg.Show();
             Assert.That(Shown("lvEngines"), Is.EqualTo(new[] { "engine.exe" }));
-            Assert.That(Shown("lvIWADs"), Is.EqualTo(new[] { "doom.wad", "doom2.wad" }));
+            Assert.That(Shown("lvIWADs"), Is.EqualTo(new[] { "first.wad", "second.wad" }));
         }
 
         [TestCase("AddEnginePB", "RemoveEnginePB", "lvEngines", false)]
@@ -146,7 +146,7 @@ namespace QuickZDLSharp
 
             Assert.That(r, Is.EqualTo(expected));
             Assert.That(dlg.Visible, Is.False);
-            Assert.That(dlg.GetIWADs(), Is.SameAs(IWADs).And.EqualTo(new[] { "doom.wad" }));
+            Assert.That(dlg.GetIWADs(), Is.SameAs(IWADs).And.EqualTo(new[] { "first.wad" }));
             Assert.That(dlg.GetEngines(), Is.SameAs(Engines).And.EqualTo(new[] { "engine.exe" }));
         }
     }
